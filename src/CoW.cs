@@ -72,10 +72,7 @@ public class CoW : MonoBehaviour
             {
                 if (GenerateQuestionsAndAnswers.extra_counting_correctAnswer_list[ExtraQuestions.z] == ExtraQuestions.selectedAnswer)
                 {
-                    // The correct-answer log prints correctAnswer_list from the main round, not
-                    // the follow-up list, so the logged value can differ from the one actually
-                    // compared.
-                    Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
+                    Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.extra_counting_correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
                 }
                 else
                 {
@@ -101,7 +98,7 @@ public class CoW : MonoBehaviour
                 {
                     if (GenerateQuestionsAndAnswers.extra_addition_correctAnswer_list[ExtraQuestions.z] == ExtraQuestions.selectedAnswer)
                     {
-                        Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
+                        Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.extra_addition_correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
                     }
                     else
                     {
@@ -125,7 +122,7 @@ public class CoW : MonoBehaviour
                     {
                         if (GenerateQuestionsAndAnswers.extra_subtraction_correctAnswer_list[ExtraQuestions.z] == ExtraQuestions.selectedAnswer)
                         {
-                            Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
+                            Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.extra_subtraction_correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
                         }
                         else
                         {
@@ -150,7 +147,7 @@ public class CoW : MonoBehaviour
                         {
                             if (GenerateQuestionsAndAnswers.extra_countingAndAddition_correctAnswer_list[ExtraQuestions.z] == ExtraQuestions.selectedAnswer)
                             {
-                                Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
+                                Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.extra_countingAndAddition_correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
                             }
                             else
                             {
@@ -180,7 +177,7 @@ public class CoW : MonoBehaviour
                             {
                                 if (GenerateQuestionsAndAnswers.extra_countingAndSubtraction_correctAnswer_list[ExtraQuestions.z] == ExtraQuestions.selectedAnswer)
                                 {
-                                    Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
+                                    Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.extra_countingAndSubtraction_correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
                                 }
                                 else
                                 {
@@ -210,7 +207,7 @@ public class CoW : MonoBehaviour
                                 {
                                     if (GenerateQuestionsAndAnswers.extra_additionAndSubtraction_correctAnswer_list[ExtraQuestions.z] == ExtraQuestions.selectedAnswer)
                                     {
-                                        Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
+                                        Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.extra_additionAndSubtraction_correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
                                     }
                                     else
                                     {
@@ -240,7 +237,7 @@ public class CoW : MonoBehaviour
                                     {
                                         if (GenerateQuestionsAndAnswers.extra_allInOne_correctAnswer_list[ExtraQuestions.z] == ExtraQuestions.selectedAnswer)
                                         {
-                                            Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
+                                            Debug.Log("Soru:" + ExtraQuestions.z + " - Cevap Doğru, Doğru Cevap: " + GenerateQuestionsAndAnswers.extra_allInOne_correctAnswer_list[ExtraQuestions.z] + " - Yanlış sayısı: " + ExtraQuestions.wrongTotal + ", -" + ExtraQuestions.extra_wrongCounter_counting + "-" + ExtraQuestions.extra_wrongCounter_addition + "-" + ExtraQuestions.extra_wrongCounter_subtraction);
                                         }
                                         else
                                         {

@@ -61,7 +61,7 @@ public class GenerateNumbers : MonoBehaviour
         {
             while(Questions.e == Questions.d)
             {
-                Questions.e = random.Next(0, 4);
+                Questions.e = random.Next(0, 30);
             }
         }
         if(Questions.f == Questions.d || Questions.f == Questions.e)
