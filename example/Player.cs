@@ -86,12 +86,13 @@ public class Player
     public void Settle()
     {
         Frame();
-        string shown;
-        do
+        string shown = null, now = scene + Screen();
+        while (!ended && now != shown)
         {
-            shown = scene + Screen();
+            shown = now;
             Frame();
-        } while (!ended && scene + Screen() != shown);
+            now = scene + Screen();
+        }
     }
 
     public bool Click(string name)
@@ -111,8 +112,7 @@ public class Player
 
     public string Text(string name)
     {
-        var o = objects.Find(x => x.name == name);
-        return o?.GetComponent<Text>()?.text ?? o?.GetComponent<TextMeshProUGUI>()?.text;
+        return Find<Text>(name)?.text ?? Find<TextMeshProUGUI>(name)?.text;
     }
 
     public string Screen()
@@ -129,10 +129,14 @@ public class Player
         return string.Join("\n", lines);
     }
 
-    T Find<T>(string name)
+    GameObject Named(string name)
     {
-        var o = objects.Find(x => x.name == name);
-        return o == null ? default : o.GetComponent<T>();
+        return objects.Find(x => x.name == name);
+    }
+
+    T Find<T>(string name) where T : Component
+    {
+        return Named(name)?.GetComponent<T>();
     }
 
     GameObject Make(string name, params Type[] components)
@@ -165,7 +169,7 @@ public class Player
     /// <summary>Sets a script's Inspector field to a component of the named object, or of its own.</summary>
     void Inspect(GameObject o, Type script, string field, Type component, string target = null)
     {
-        var source = target == null ? o : objects.Find(x => x.name == target);
+        var source = target == null ? o : Named(target);
         script.GetField(field, Members).SetValue(o.GetComponent(script), source.GetComponent(component));
     }
 

@@ -10,12 +10,13 @@ Show();
 string line;
 while (!player.ended && (line = Console.ReadLine()) != null)
 {
-    var words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+    var command = line.Trim();
+    var words = command.Split(' ', StringSplitOptions.RemoveEmptyEntries);
     bool done = words.Length == 2 && int.TryParse(words[1], out var value)
         ? player.Choose(words[0], value)
-        : player.Click(line.Trim());
+        : player.Click(command);
     if (!done)
-        Console.WriteLine("There is no " + line.Trim() + " here.");
+        Console.WriteLine("There is no " + command + " here.");
     else
     {
         player.Settle();
