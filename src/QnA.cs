@@ -199,7 +199,7 @@ public class QnA : MonoBehaviour {
 		"Answer1",
 		"Answer2",
 		"Answer4",
-		"Answer3",
+		"Answer4",
 		"Answer1",
 		"Answer3",
 		"Answer3",

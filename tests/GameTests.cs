@@ -32,6 +32,7 @@ public class GameTests
                     field.SetValue(null, 0);
             }
         Questions.choiceSelected = ExtraQuestions.choiceSelected = "n";
+        GenerateNumbers.random = new Random();
         Console.SetError(log);
     }
 
@@ -95,7 +96,11 @@ public class GameTests
     [Fact]
     public void Round_NineRightAnswers_EndInCorrectGameOver_MenuReturns()
     {
+        // Seed 20 draws counting problem six first: four steps of five from five reach 25, choice four.
+        GenerateNumbers.random = new Random(20);
         var player = Play();
+        Assert.Equal("25", player.Text("Answer4"));
+        Assert.Equal("Answer4", GenerateQuestionsAndAnswers.correctAnswer_list[0]);
         Round(player);
         Assert.Equal("CorrectGameOverScene", player.scene);
         Assert.Equal(0, Questions.wrongTotal);
