@@ -199,29 +199,21 @@ public class GameTests
     public void GenerateNum_DrawsDistinctIndicesFromTheWholeBank()
     {
         var random = new RecordingRandom();
-        var saved = GenerateNumbers.random;
         GenerateNumbers.random = random;
-        try
+        for (int draw = 0; draw < 2000; draw++)
         {
-            for (int draw = 0; draw < 2000; draw++)
+            GenerateNumbers.GenerateNum();
+            int[][] groups =
             {
-                GenerateNumbers.GenerateNum();
-                int[][] groups =
-                {
-                    new[] { Questions.a, Questions.b, Questions.c, ExtraQuestions.j, ExtraQuestions.k, ExtraQuestions.l },
-                    new[] { Questions.d, Questions.e, Questions.f, ExtraQuestions.m, ExtraQuestions.n, ExtraQuestions.o },
-                    new[] { Questions.g, Questions.h, Questions.i, ExtraQuestions.p, ExtraQuestions.r, ExtraQuestions.s },
-                };
-                foreach (var group in groups)
-                {
-                    Assert.Equal(6, group.Distinct().Count());
-                    Assert.All(group, index => Assert.InRange(index, 0, 29));
-                }
+                new[] { Questions.a, Questions.b, Questions.c, ExtraQuestions.j, ExtraQuestions.k, ExtraQuestions.l },
+                new[] { Questions.d, Questions.e, Questions.f, ExtraQuestions.m, ExtraQuestions.n, ExtraQuestions.o },
+                new[] { Questions.g, Questions.h, Questions.i, ExtraQuestions.p, ExtraQuestions.r, ExtraQuestions.s },
+            };
+            foreach (var group in groups)
+            {
+                Assert.Equal(6, group.Distinct().Count());
+                Assert.All(group, index => Assert.InRange(index, 0, 29));
             }
-        }
-        finally
-        {
-            GenerateNumbers.random = saved;
         }
         // Every draw and redraw spans all thirty questions of a bank.
         Assert.Equal(new[] { 30 }, random.upperBounds);
