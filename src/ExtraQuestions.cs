@@ -18,10 +18,6 @@ public class ExtraQuestions : MonoBehaviour
     public static int extra_wrongCounter_counting = 0;
     public static int extra_wrongCounter_addition = 0;
     public static int extra_wrongCounter_subtraction = 0;
-    /// <summary>
-    /// This holds values in the range 0 to 29, filled by GenerateNumbers.GenerateNum. The letter q
-    /// is never used.
-    /// </summary>
     public static System.Random random = new System.Random();
     /// <summary>
     /// These string flags hold "y" or "n". They are shared with the answer buttons through static
@@ -32,7 +28,8 @@ public class ExtraQuestions : MonoBehaviour
     public static string continuePressed = "n";
     
     /// <summary>
-    /// These are the extra-round choice numbers, each drawn by GenerateNumbers from 0 to 29.
+    /// These are the extra-round choice numbers, each drawn by GenerateNumbers.GenerateNum from 0
+    /// to 29. The letter q is never used.
     /// </summary>
     public static int j, k, l, m, n, o, p, r, s;
     public static string selectedAnswer;

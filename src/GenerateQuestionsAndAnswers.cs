@@ -276,8 +276,8 @@ public class GenerateQuestionsAndAnswers : MonoBehaviour
         answerText1_4 = QnA.counting_answer4[Questions.a];
         correctAnswer1 = QnA.counting_correctAnswer[Questions.a];
 
-        // Questions.b picks the second counting question. The code does not check that it differs
-        // from a or c, so equal indices give a repeated question.
+        // Questions.b picks the second counting question. GenerateNum keeps it apart from a and c,
+        // so no question repeats.
         problemText2 = QnA.counting_problems[Questions.b];
         answerText2_1 = QnA.counting_answer1[Questions.b];
         answerText2_2 = QnA.counting_answer2[Questions.b];
@@ -346,8 +346,8 @@ public class GenerateQuestionsAndAnswers : MonoBehaviour
         string[] answer2_elements = new string[] { answerText1_2, answerText2_2, answerText3_2, answerText4_2, answerText5_2, answerText6_2, answerText7_2, answerText8_2, answerText9_2 };
         string[] answer3_elements = new string[] { answerText1_3, answerText2_3, answerText3_3, answerText4_3, answerText5_3, answerText6_3, answerText7_3, answerText8_3, answerText9_3 };
         string[] answer4_elements = new string[] { answerText1_4, answerText2_4, answerText3_4, answerText4_4, answerText5_4, answerText6_4, answerText7_4, answerText8_4, answerText9_4 };
-        // The correct answer is stored as its own string. Checking an answer depends on it
-        // matching one of the four option texts for the same index.
+        // The correct answer is stored as its own string, "Answer1" to "Answer4". Checking an
+        // answer depends on it matching the name of the clicked answer object.
         string[] correctAnswer_elements = new string[] { correctAnswer1, correctAnswer2, correctAnswer3, correctAnswer4, correctAnswer5, correctAnswer6, correctAnswer7, correctAnswer8, correctAnswer9 };
 
         // The six AddRange calls must run together so the lists stay the same length. After one
@@ -366,8 +366,8 @@ public class GenerateQuestionsAndAnswers : MonoBehaviour
         // Counting
         extra_counting_problemText1 = QnA.counting_problems[ExtraQuestions.j];
         // The extra counting questions are chosen by ExtraQuestions.j, k and l and read from the
-        // same counting tables as the main quiz. An extra question can therefore repeat a main
-        // quiz question if the indices match.
+        // same counting tables as the main quiz. GenerateNum keeps them apart from a, b and c, so
+        // an extra question does not repeat a main quiz question.
         extra_counting_answerText1_1 = QnA.counting_answer1[ExtraQuestions.j];
         extra_counting_answerText1_2 = QnA.counting_answer2[ExtraQuestions.j];
         extra_counting_answerText1_3 = QnA.counting_answer3[ExtraQuestions.j];
